@@ -1,0 +1,8 @@
+namespace Models
+{
+    public class CountryModel
+    {
+        public int ID { get; set; }
+        public string CountryName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models
+{
+    public class IndustryModel
+    {
+        public int id { get; set; }
+        public string industry_name { get; set; }
+    }
+}
