@@ -43,7 +43,8 @@ namespace ViewModels.Products
         public int Status { get; set; }
 
         /// <summary>
-        /// Each entry repeats the product fields through inheritance, so nested products can arise.
+        /// Entries hold stock and colour fields only; as this class derives from InventoryViewModel,
+        /// a product can also stand in the list.
         /// </summary>
         public List<InventoryViewModel> Inventory { get; set; }
         public List<AttributesViewModel> attributes { get; set; }
